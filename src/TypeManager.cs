@@ -7,9 +7,14 @@ namespace Java.Interop {
 	/// registers.
 	/// </summary>
 	public static class TypeManager {
-		// Package name in slash form, such as "android/view", to the lookup that serves it.
+		/// <summary>
+		/// Package name in slash form, such as "android/view", to the lookup that serves it.
+		/// </summary>
 		static readonly Dictionary<string, Converter<string, Type>> package_lookups = new Dictionary<string, Converter<string, Type>> ();
 
+		/// <summary>
+		/// Registers the packages once, before the first lookup.
+		/// </summary>
 		static TypeManager ()
 		{
 			__TypeRegistrations.RegisterPackages ();
