@@ -2,11 +2,12 @@
 // loads a type from this assembly. They wrap nothing yet: nothing calls a member of theirs.
 
 namespace Android {
-	public class Resource { }
-	public class Animation { }
-	public class Attribute { }
-	public class Boolean { }
-	public class Dimension { }
+	public class Resource {
+		public class Animation { }
+		public class Attribute { }
+		public class Boolean { }
+		public class Dimension { }
+	}
 }
 
 namespace Android.AccessibilityServices {

@@ -114,14 +114,14 @@ namespace Java.Interop {
 				// Each entry is "native name:managed name". The native name uses slashes for the
 				// package path and '$' before a nested class. The managed name is dotted, with '/'
 				// before a nested type, and a single colon separates the two parts. For example,
-				// "android/R$anim" maps to Android.Animation, so the managed name cannot be
+				// "android/R$anim" maps to Android.Resource/Animation, so the managed name cannot be
 				// derived from the native one by a fixed rule.
 				package_android_mappings = new string[]{
 					"android/R:Android.Resource",
-					"android/R$anim:Android.Animation",
-					"android/R$attr:Android.Attribute",
-					"android/R$bool:Android.Boolean",
-					"android/R$dimen:Android.Dimension",
+					"android/R$anim:Android.Resource/Animation",
+					"android/R$attr:Android.Resource/Attribute",
+					"android/R$bool:Android.Resource/Boolean",
+					"android/R$dimen:Android.Resource/Dimension",
 				};
 			}
 			return Lookup (package_android_mappings, klass);

@@ -10,6 +10,7 @@ namespace Java.Interop.Tests {
 		{
 			Assert.Equal (typeof (Android.Views.View), TypeManager.LookupType ("android/view/View"));
 			Assert.Equal (typeof (Android.Views.View.MeasureSpec), TypeManager.LookupType ("android/view/View$MeasureSpec"));
+			Assert.Equal (typeof (Android.Resource.Animation), TypeManager.LookupType ("android/R$anim"));
 			Assert.Equal (typeof (Java.Lang.JavaSystem), TypeManager.LookupType ("java/lang/System"));
 			// Absent from its registered table, in an unregistered package, with no package at all.
 			Assert.Null (TypeManager.LookupType ("java/lang/Object"));
