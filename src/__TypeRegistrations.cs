@@ -93,15 +93,15 @@ namespace Java.Interop {
 			// part of the matching entry, or null when nothing matches. Its matching rules live in
 			// TypeManager. If the search depends on the order of entries, keep each table in the
 			// same order it has now when adding names.
-			var 	refInfo = TypeManager.LookupTypeMapping (mappings, javaType);
-			if (refInfo == null)
+			var managedName = TypeManager.LookupTypeMapping (mappings, javaType);
+			if (managedName == null)
 				return null;
 			// Type.GetType with a name that has no assembly part searches only the calling
 			// assembly and the core library. A managed type defined elsewhere is not found this
 			// way and yields null. For a plain name string, GetType returns null rather than
 			// throwing when the type is missing. So a null result can mean either that no table
 			// entry matched or that the named type could not be loaded.
-			return Type.GetType (refInfo);
+			return Type.GetType (managedName);
 		}
 
 		static Type lookup_android_package (string klass)
